@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Runs the built program on small files and checks its output and exit code.
-t=$(mktemp -d); dotnet build "$(dirname "$0")/../src" -o "$t/b" -v q -nologo >/dev/null || exit 1
+t=$(mktemp -d); dotnet build "$(dirname "$0")/../src" -o "$t/b" -v q -nologo || exit 1
 printf '1> a\n2> b\n3> c\n' > "$t/f"; printf '2>\n1> 2>\n3>\n2>\n' > "$t/g"
 p=0 f=0
 check() { # name, expected output, expected exit, args

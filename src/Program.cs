@@ -14,7 +14,7 @@ namespace CheckSequence
                 return 0;
             }
 
-            TextReader tr = new StreamReader(args[0]);
+            using TextReader tr = new StreamReader(args[0]);
             int foundcount = 1;
             string line;
             while((line = tr.ReadLine())!=null)

@@ -22,8 +22,8 @@ namespace CheckSequence
                 
                 // Only the next expected number is searched per line, so an out-of-order marker is
                 // skipped and one line advances at most one marker.
-                string patternB = foundcount.ToString()+">";
-                if(line.Contains(patternB))
+                string marker = foundcount.ToString()+">";
+                if(line.Contains(marker))
                 {
                     Console.Write(foundcount.ToString()+" ");
                     foundcount++;
